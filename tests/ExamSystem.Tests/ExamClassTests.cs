@@ -30,5 +30,19 @@ namespace ExamSystem.Tests
             Assert.Null(right.FillCorrectValue);
             Assert.Null(wrong.FillCorrectValue);
         }
+
+        [Fact]
+        public void SortOrdersTopicsByExamOrderAndOptionsByOptionOrder()
+        {
+            var topics = Enumerable.Range(1, 20).Reverse().Select(i => new ExamTopic { ExamOrder = i }).ToList();
+            var options = Enumerable.Range(1, 20).Reverse().Select(i => new ExamTopicOption { OptionOrder = i }).ToList();
+            topics.Sort();
+            options.Sort();
+            Assert.Equal(Enumerable.Range(1, 20), topics.Select(t => t.ExamOrder));
+            Assert.Equal(Enumerable.Range(1, 20), options.Select(o => o.OptionOrder));
+
+            Assert.Equal(0, topics[0].CompareTo(options[0]));
+            Assert.Equal(0, options[0].CompareTo(topics[0]));
+        }
     }
 }

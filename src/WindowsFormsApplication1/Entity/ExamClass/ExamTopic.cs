@@ -82,7 +82,7 @@ namespace ExamSystem.Entity.ExamClass
             ExamTopic m = obj as ExamTopic;
             if (m == null)
                 return 0;
-            return 1;
+            return ExamOrder.CompareTo(m.ExamOrder);
         }
 
 

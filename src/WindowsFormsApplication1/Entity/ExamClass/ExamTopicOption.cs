@@ -94,7 +94,7 @@ namespace ExamSystem.Entity.ExamClass
             ExamTopicOption m = obj as ExamTopicOption;
             if (m == null)
                 return 0;
-            return 1;
+            return OptionOrder.CompareTo(m.OptionOrder);
         }
 
 
